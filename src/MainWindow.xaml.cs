@@ -24,7 +24,7 @@ namespace RalroRo {
             }
 
         /// <summary>
-        /// No element in MainWindow.xaml wires this handler, so it never runs from the window.
+        /// Opens the game's releases page.
         /// </summary>
         private void WebsiteButton_Click(object sender, System.Windows.RoutedEventArgs e) {
             Launcher.LaunchWebsite("https://downloads.example/game/releases");
