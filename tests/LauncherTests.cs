@@ -37,11 +37,12 @@ namespace RalroRo.Tests {
         /// Waits up to five seconds for a script to record that it ran.
         /// </summary>
         string Ran() {
-            string record = Path.Combine(folder, "ran.txt");
-            for (int i = 0; i < 100 && (!File.Exists(record) || File.ReadAllText(record) == ""); i++) {
+            string record = Path.Combine(folder, "ran.txt"), text = "";
+            for (int i = 0; i < 100 && text == ""; i++) {
                 Thread.Sleep(50);
+                if (File.Exists(record)) text = File.ReadAllText(record).Trim();
             }
-            return File.Exists(record) ? File.ReadAllText(record).Trim() : "";
+            return text;
         }
 
         [Theory]
