@@ -13,11 +13,11 @@ namespace RalroRo {
             // run from the game folder. The pyw file is tried first because it runs without a
             // console window.
             if (File.Exists("Game.pyw")) { // Checking if pyw extension game exists
-                Process game_proccess = Process.Start("Game.pyw");
+                Process.Start("Game.pyw");
             }
             else if (File.Exists("Game.py")){ // Checking if py extension game exists
                 // If neither file exists, nothing starts and no error is shown.
-                Process game_proccess = Process.Start("Game.py");
+                Process.Start("Game.py");
             }
         }
 
@@ -26,7 +26,7 @@ namespace RalroRo {
         /// </summary>
         /// <param name="url"> Url of the Website</param>
         public static void LaunchWebsite(string url) {
-            Process process = Process.Start(url);
+            Process.Start(url);
         }
         }
      }
